@@ -1,0 +1,17 @@
+using Domain;
+using Microsoft.EntityFrameworkCore;
+
+namespace DomainMapPing;
+public class ShopSendCostPackagingMapping
+{
+    /// <summary>
+    /// Packaging costs belong to one ShopSend through ShopSendId.
+    /// </summary>
+    public static void ShopProductPackagingMap(ModelBuilder modelBuilder)
+    {
+        modelBuilder.Entity<ShopSendCostPackaging>()
+            .HasOne(x => x.ShopSend)
+            .WithMany(x => x.ShopSendCostPackaging)
+            .HasForeignKey(x => x.ShopSendId);
+    }
+}
