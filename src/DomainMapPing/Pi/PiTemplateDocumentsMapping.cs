@@ -1,15 +1,5 @@
 using Domain;
-using Domain.Blog;
-using Domain.Counseling;
-using Domain.Factor;
-using Domain.File;
-using Domain.Notif;
-using Domain.Organization;
 using Domain.Pi;
-using Domain.Question;
-using Domain.Setting;
-using Domain.Shop;
-using Domain.Statistic;
 using Domain.Warehouse;
 
 namespace DomainMapPing.Pi
