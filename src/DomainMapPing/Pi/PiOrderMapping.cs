@@ -33,6 +33,12 @@ public class PiOrderMapping
             .WithMany(x => x.PiOrderEditor)
             .HasForeignKey(x => x.UserIdEditor);
         
+        // The customer recipient has no collection on User.
+        modelBuilder.Entity<PiOrder>()
+            .HasOne(x => x.UserCustomerOrderRecipient)
+            .WithMany()
+            .HasForeignKey(x => x.UserIdCustomerOrderRecipient);
+        
         modelBuilder.Entity<PiOrder>()
             .HasOne(x => x.PiProductPackaging)
             .WithMany(x => x.PiOrder)
