@@ -26,8 +26,9 @@ public class RuleTests
     public void SharedKeyRowTakesItsOwnersKeyAndNeedsAnExistingOwner(Type rowType)
     {
         using var t = new TestDb();
-        using var model = t.New();
-        var ownership = model.Model.FindEntityType(rowType)!.GetForeignKeys().Single(x => x.IsUnique && x.Properties.SequenceEqual(x.DeclaringEntityType.FindPrimaryKey()!.Properties));
+        using var context = t.New();
+        var entityType = context.Model.FindEntityType(rowType)!;
+        var ownership = entityType.GetForeignKeys().Single(x => x.IsUnique && x.Properties.SequenceEqual(entityType.FindPrimaryKey()!.Properties));
         var ownerType = ownership.PrincipalEntityType.ClrType;
         object NewOwner() => ownerType == typeof(ShopProduct) ? new ShopProduct { Shop = new Shop() } : Activator.CreateInstance(ownerType)!;
         var owner = NewOwner();
