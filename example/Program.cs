@@ -4,7 +4,7 @@ using DomainMapPing;
 using Microsoft.EntityFrameworkCore;
 
 // SQLite stands in for the application's database server; any EF Core relational provider can be
-// handed to AppDbContext through its options.
+// handed to AppDbContext through its options. The file is deleted and made anew on each run.
 var options = new DbContextOptionsBuilder<AppDbContext>()
     .UseSqlite($"Data Source={(args.Length > 0 ? args[0] : "enterprise.db")}")
     .Options;
