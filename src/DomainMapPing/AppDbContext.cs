@@ -77,7 +77,7 @@ public class AppDbContext : DbContext
         PiOrderWarehouseRelatedMapping.PiOrderWarehouseRelatedMap(modelBuilder);
         PiProductDocumentsMapping.PiProductDocumentsMap(modelBuilder);
         PiProductMapping.PiProductMap(modelBuilder);
-        PiProductPackagingMapPing.PiProductPackagingMap(modelBuilder);
+        PiProductPackagingMapping.PiProductPackagingMap(modelBuilder);
         PiProductWarehouseRelatedMapping.PiProductWarehouseRelatedMap(modelBuilder);
         PiProductionMapping.PiProductionMap(modelBuilder);
         PiProductionShiftLabelMapping.PiProductionShiftLabelMap(modelBuilder);

@@ -4,7 +4,7 @@ using Microsoft.EntityFrameworkCore;
 
 namespace DomainMapPing.Pi;
 
-public class PiProductPackagingMapPing
+public class PiProductPackagingMapping
 {
     /// <summary>
     /// Every relationship here uses Restrict, so deleting a product or warehouse still referenced
