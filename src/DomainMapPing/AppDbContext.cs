@@ -110,8 +110,8 @@ public class AppDbContext : DbContext
         ShopMapping.ShopMap(modelBuilder);
         ShopProductDiscountMapping.ShopProductDiscountMap(modelBuilder);
         ShopProductMapping.ShopProductMap(modelBuilder);
-        ShopSendCostMapping.ShopProductMap(modelBuilder);
-        ShopSendCostPackagingMapping.ShopProductPackagingMap(modelBuilder);
+        ShopSendCostMapping.ShopSendCostMap(modelBuilder);
+        ShopSendCostPackagingMapping.ShopSendCostPackagingMap(modelBuilder);
         ShopSendDiscountMapping.ShopSendDiscountMap(modelBuilder);
         ShopServicesMapping.ShopServicesMap(modelBuilder);
         SmsSendAutoMapping.SmsSendAutoMap(modelBuilder);

@@ -7,7 +7,7 @@ public class ShopSendCostMapping
     /// <summary>
     /// Cost rows belong to one ShopSend through ShopSendId.
     /// </summary>
-    public static void ShopProductMap(ModelBuilder modelBuilder)
+    public static void ShopSendCostMap(ModelBuilder modelBuilder)
     {
         modelBuilder.Entity<ShopSendCost>()
             .HasOne(x => x.ShopSend)

@@ -7,7 +7,7 @@ public class ShopSendCostPackagingMapping
     /// <summary>
     /// Packaging costs belong to one ShopSend through ShopSendId.
     /// </summary>
-    public static void ShopProductPackagingMap(ModelBuilder modelBuilder)
+    public static void ShopSendCostPackagingMap(ModelBuilder modelBuilder)
     {
         modelBuilder.Entity<ShopSendCostPackaging>()
             .HasOne(x => x.ShopSend)
